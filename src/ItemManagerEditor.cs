@@ -13,7 +13,7 @@ public class ItemManagerEditor : Editor
     {
         // Drawing the default fields first keeps them visible and places the button below them.
         base.OnInspectorGUI();
-        if (GUILayout.Button("Spawn Item", null))
+        if (GUILayout.Button("Spawn Item"))
         {
             // Always spawns GOLD tier.
             this.itemManager.SpawnItem(ItemTier.GOLD);

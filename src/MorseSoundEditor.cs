@@ -13,7 +13,7 @@ public class MorseSoundEditor : Editor
     public override void OnInspectorGUI()
     {
         base.OnInspectorGUI();
-        if (GUILayout.Button("Test Effect", null))
+        if (GUILayout.Button("Test Effect"))
         {
             // Each click plays the effect for one second in green.
             this.morseSound.SetMorseDuration(1f, Color.green);

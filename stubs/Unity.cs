@@ -9,7 +9,7 @@ namespace UnityEngine
     {
         public static string clicked;
 
-        public static bool Button(string text, object options)
+        public static bool Button(string text)
         {
             return text == clicked;
         }
